@@ -41,7 +41,7 @@ public class settings : MonoBehaviour
 
 		if (GUI.Button(SettingsR,"", SettingsS))
 		{
-			counterF();
+			countPress();
 			
 			if (counter == 1)
 			{
@@ -56,7 +56,7 @@ public class settings : MonoBehaviour
 		}
 	}
 
-	void counterF()
+	void countPress()
 	{
 
 		counter = counter + 1;
